@@ -230,7 +230,6 @@ namespace WPF_Tray
 
             try
             {
-                sc.Endpoint.Address = new System.ServiceModel.EndpointAddress("http://www.gartario.example/MBSWebService.asmx");
                 bps_msg = sc.GetLatestBPS(username, password);
 
                 //**nothing newer than the current message, nothing to do

@@ -3,6 +3,9 @@ using System.Drawing;
 using System.Windows.Forms;
 using Xunit;
 
+//**one test at a time: under Mono the service test's configuration reads, run beside the Settings dialog, can lose its save
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace WPF_Tray.Tests
 {
     public class FormTests
@@ -14,6 +17,7 @@ namespace WPF_Tray.Tests
             using (SettingsForm form = new SettingsForm())
             {
                 form.Show();
+                Application.DoEvents();
                 form.Controls["tbUsername"].Text = user;
                 form.Controls["tbPassword"].Text = "secret";
                 ((CheckBox)form.Controls["cbDetectSettings"]).Checked = false;

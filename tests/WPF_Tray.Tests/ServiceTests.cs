@@ -26,7 +26,8 @@ namespace WPF_Tray.Tests
             HttpListener server = MBSWebService.Program.Start(address, dataFile);
             try
             {
-                MBSWebServiceSoapClient client = new MBSWebServiceSoapClient("MBSWebServiceSoap", "http://" + address + "/MBSWebService.asmx");
+                //**the stand-in speaks plain HTTP on loopback
+                MBSWebServiceSoapClient client = new MBSWebServiceSoapClient(new BasicHttpBinding(), new EndpointAddress("http://" + address + "/MBSWebService.asmx"));
                 MBS_Data data = client.GetLatestBPS("alice", "secret");
                 DateTime updated = new DateTime(2026, 12, 13, 15, 30, 0);
                 Assert.Equal("MBS FNMA -7.25 BPS", data.Message);
@@ -37,6 +38,10 @@ namespace WPF_Tray.Tests
 
                 FaultException fault = Assert.ThrowsAny<FaultException>(() => client.GetLatestBPS("alice", "wrong"));
                 Assert.Contains("LOGIN FAILED", fault.Message.ToUpper());
+
+                //**the program's own endpoint sends the login over HTTPS only
+                Assert.Equal("https", new MBSWebServiceSoapClient().Endpoint.Address.Uri.Scheme);
+                Assert.ThrowsAny<ArgumentException>(() => new MBSWebServiceSoapClient("MBSWebServiceSoap", "http://" + address + "/MBSWebService.asmx").GetLatestBPS("alice", "secret"));
             }
             finally
             {

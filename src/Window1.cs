@@ -109,9 +109,9 @@ namespace WPF_Tray
         
         private void ShowLastAlert(object sender, EventArgs e)
         {
-            tt.Stop();
             mysettings.Reload();
             if (mysettings.username.Length == 0 || mysettings.password.Length == 0) return;
+            tt.Stop();
             
             GetBPS(mysettings.username, mysettings.password);
             DoShowLastAlert(true);
@@ -141,11 +141,12 @@ namespace WPF_Tray
             sf.WindowState = FormWindowState.Normal;
             tt.Stop();
             sf.ShowDialog();
+            sf.Dispose();
             curr_msg = null;
             showalert = false;
             tt_Tick(null, null);
             showalert = true;
-            tt.Start();
+            if (!pauseMenuItem.IsChecked) tt.Start();
         }
 
         private void closeMe(object sender, EventArgs e)
@@ -237,7 +238,7 @@ namespace WPF_Tray
                     && (bps_msg.AlertTicks == null || curr_msg.AlertTicks != null)
                     && (bps_msg.Ticks == null || curr_msg.Ticks != null)
                     && (Int64.Parse(bps_msg.Ticks) <= Int64.Parse(curr_msg.Ticks))
-                    && !(Int64.Parse(bps_msg.AlertTicks) > Int64.Parse(curr_msg.AlertTicks))) return;
+                    && (bps_msg.AlertTicks == null || !(Int64.Parse(bps_msg.AlertTicks) > Int64.Parse(curr_msg.AlertTicks)))) return;
                 
                 //**if the message text is set, always show it in the tooltip
                 if (bps_msg.Message != null) { mynotifyicon.ToolTipText = bps_msg.Message; }
@@ -258,7 +259,7 @@ namespace WPF_Tray
                 else
                     if (bps_msg.Alert != null && showalert && curr_msg != null && curr_msg.AlertTicks != null
                     && (Int64.Parse(bps_msg.AlertTicks) > Int64.Parse(curr_msg.AlertTicks))
-                    && (new DateTime(Int64.Parse(bps_msg.Ticks)).AddHours(3).ToUniversalTime() >  //convert to 9pm night of change
+                    && (new DateTime(Int64.Parse(bps_msg.AlertTicks)).AddHours(3).ToUniversalTime() >  //convert to 9pm night of change
                     (DateTime.Now.ToUniversalTime().AddHours(-4)))  //*9pm EST last night
                     )
                     {

@@ -21,7 +21,7 @@ namespace WPF_Tray
     /// <summary>
     /// Interaction logic for Window1.xaml
     /// </summary>
-    public partial class Window1 : System.Windows.Window, System.Windows.Markup.IComponentConnector
+    public partial class Window1 : System.Windows.Window
     {
         Dashboard dbs;
         MBSSettings mysettings = new MBSSettings();
@@ -48,7 +48,6 @@ namespace WPF_Tray
 
                 WindowState = WindowState.Minimized;
 
-                string location = Assembly.GetExecutingAssembly().Location;
                 Assembly a = System.Reflection.Assembly.GetExecutingAssembly();
 
                 ResourceManager rm = new ResourceManager("WPF_Tray.Properties.Resources", a);
@@ -58,7 +57,7 @@ namespace WPF_Tray
                 WindowState = WindowState.Minimized;
 
                 this.Initialized += new EventHandler(Window1_Initialized);
-                this.Closed += new EventHandler(Window1_HandleDestroyed);
+                this.Closed += new EventHandler(Window1_Closed);
 
                 ShowInTaskbar = false;
                 this.Visibility = System.Windows.Visibility.Hidden;
@@ -96,7 +95,7 @@ namespace WPF_Tray
         {
             
         }
-        private void Window1_HandleDestroyed(object sender, EventArgs e)
+        private void Window1_Closed(object sender, EventArgs e)
         {
             
         }
@@ -124,8 +123,7 @@ namespace WPF_Tray
                 if(frmAlert == null || frmAlert.IsDisposed )
                     frmAlert = new WPF_Tray.frmMBSAlert();
 
-                DateTime start = DateTime.MinValue;
-                DateTime dt = start.AddTicks(Int64.Parse(curr_msg.AlertTicks));
+                DateTime dt = DateTime.MinValue.AddTicks(Int64.Parse(curr_msg.AlertTicks));
 
                 frmAlert.SetAlertMsg(dt.ToString() + ": " + curr_msg.Alert);
                 frmAlert.DockMe();
@@ -209,17 +207,16 @@ namespace WPF_Tray
 
         }
 
-        IntPtr GetHandler(object @object)
+        IntPtr GetWindowHandle(object owner)
         {
 
-            var m_dispatcher = @object;
-            var m_dispatcherType = m_dispatcher.GetType();
-            FieldInfo m_field = m_dispatcherType.GetField("window", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Instance);
-            NativeWindow m_window = (NativeWindow)m_field.GetValue(m_dispatcher);
+            var ownerType = owner.GetType();
+            FieldInfo windowField = ownerType.GetField("window", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Instance);
+            NativeWindow window = (NativeWindow)windowField.GetValue(owner);
             
-            if (m_window.Handle != IntPtr.Zero)
+            if (window.Handle != IntPtr.Zero)
             {
-                return m_window.Handle;
+                return window.Handle;
             }
 
             return IntPtr.Zero;
@@ -389,7 +386,6 @@ namespace WPF_Tray
         {
 
             InitializeComponent();
-            string location = Assembly.GetExecutingAssembly().Location;
             Assembly a = System.Reflection.Assembly.GetExecutingAssembly();
 
             ResourceManager rm = new ResourceManager("WPF_Tray.Properties.Resources", a);

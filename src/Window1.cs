@@ -409,7 +409,7 @@ namespace WPF_Tray
             AcceptButton = btnOK;
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void btnOK_Click(object sender, EventArgs e)
         {
             mysettings.username = tbUsername.Text;
             mysettings.password = tbPassword.Text;
@@ -433,7 +433,7 @@ namespace WPF_Tray
         private void InitializeComponent()
         {
             this.btnOK = new System.Windows.Forms.Button();
-            this.label1 = new System.Windows.Forms.Label();
+            this.lblPassword = new System.Windows.Forms.Label();
             this.lblUsername = new System.Windows.Forms.Label();
             this.cbDetectSettings = new System.Windows.Forms.CheckBox();
             this.tbPassword = new System.Windows.Forms.TextBox();
@@ -449,18 +449,18 @@ namespace WPF_Tray
             this.btnOK.TabIndex = 9;
             this.btnOK.Text = "OK";
             this.btnOK.UseVisualStyleBackColor = true;
-            this.btnOK.Click += new System.EventHandler(this.button1_Click);
+            this.btnOK.Click += new System.EventHandler(this.btnOK_Click);
             // 
-            // label1
+            // lblPassword
             // 
-            this.label1.AutoSize = true;
-            this.label1.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.25F);
-            this.label1.Location = new System.Drawing.Point(14, 51);
-            this.label1.MinimumSize = new System.Drawing.Size(250, 14);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(250, 16);
-            this.label1.TabIndex = 8;
-            this.label1.Text = "Password";
+            this.lblPassword.AutoSize = true;
+            this.lblPassword.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.25F);
+            this.lblPassword.Location = new System.Drawing.Point(14, 51);
+            this.lblPassword.MinimumSize = new System.Drawing.Size(250, 14);
+            this.lblPassword.Name = "lblPassword";
+            this.lblPassword.Size = new System.Drawing.Size(250, 16);
+            this.lblPassword.TabIndex = 8;
+            this.lblPassword.Text = "Password";
             // 
             // lblUsername
             // 
@@ -510,7 +510,7 @@ namespace WPF_Tray
             this.ClientSize = new System.Drawing.Size(292, 160);
             this.Controls.Add(this.cbDetectSettings);
             this.Controls.Add(this.btnOK);
-            this.Controls.Add(this.label1);
+            this.Controls.Add(this.lblPassword);
             this.Controls.Add(this.tbPassword);
             this.Controls.Add(this.lblUsername);
             this.Controls.Add(this.tbUsername);
@@ -523,7 +523,7 @@ namespace WPF_Tray
         }
 
         private System.Windows.Forms.Button btnOK;
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label lblPassword;
         private System.Windows.Forms.TextBox tbPassword;
         private System.Windows.Forms.Label lblUsername;
         private System.Windows.Forms.TextBox tbUsername;

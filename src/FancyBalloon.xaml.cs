@@ -25,7 +25,7 @@ namespace WPF_Tray
             set { bpsText.Text = value; }
         }
 
-        public string BallonTimeText
+        public string BalloonTimeText
         {
             get { return timeText.Text; }
             set { timeText.Text = value; }

@@ -309,7 +309,7 @@ namespace WPF_Tray
                 //**set the color and change text
                 balloon.BalloonText = msg.Message;
                 //**get last update date
-                balloon.BallonTimeText = msg.LastUpdatedDate + "";
+                balloon.BalloonTimeText = msg.LastUpdatedDate + "";
 
                 //**get number from bps and -bps to set color
                 string bpsstr = balloon.BalloonText.Replace("BPS", "").Replace("MBS", "").Replace("FNMA", "").Replace(" ", "");

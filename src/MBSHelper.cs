@@ -4,7 +4,7 @@ namespace WPF_Tray
 {
     /// <summary>
     /// Finds the taskbar strip on the primary screen only, deduced from how its working area is
-    /// inset from its bounds. The cursor position is read but never used. Left and top cases assume
+    /// inset from its bounds. Left and top cases assume
     /// the screen's origin is 0,0; for a bottom taskbar on a 1920x1080 screen with a 1920x1040
     /// working area it returns (0, 1040, 1920, 40). An auto-hidden taskbar leaves the working area
     /// equal to the bounds, which falls into the bottom case and gives a zero-height strip.
@@ -16,8 +16,6 @@ namespace WPF_Tray
         //To avoid conflicts, this helps identify a placeholder for the taskbar so nothing overlaps
         public static Drawing.Rectangle GetTaskbarCoords()
         {
-            //find the current location of the mouse (origin)
-            Drawing.Point currentPosition = System.Windows.Forms.Cursor.Position;
             //define the primary screen for the user
             System.Windows.Forms.Screen currentScreen = System.Windows.Forms.Screen.PrimaryScreen;
 
